@@ -79,6 +79,7 @@ namespace DotMatrixTool
 
         private void button1_Click(object A_0, EventArgs A_1)
         {
+            Close();
         }
 
         /// <summary>
