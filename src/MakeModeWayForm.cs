@@ -357,6 +357,7 @@ namespace DotMatrixTool
             label1.Size = new System.Drawing.Size(1, 17);
             label1.TabIndex = 0;
             radioButton17.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton17.AutoSize = true;
             radioButton17.Location = new System.Drawing.Point(15, 23);
             radioButton17.Name = "radioButton17";
             radioButton17.TabIndex = 0;
@@ -365,6 +366,7 @@ namespace DotMatrixTool
             radioButton17.UseVisualStyleBackColor = true;
             radioButton17.CheckedChanged += new System.EventHandler(radioButton17_CheckedChanged);
             radioButton18.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton18.AutoSize = true;
             radioButton18.Location = new System.Drawing.Point(15, 52);
             radioButton18.Name = "radioButton18";
             radioButton18.TabIndex = 1;
@@ -373,6 +375,7 @@ namespace DotMatrixTool
             radioButton18.UseVisualStyleBackColor = true;
             radioButton18.CheckedChanged += new System.EventHandler(radioButton18_CheckedChanged);
             radioButton19.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton19.AutoSize = true;
             radioButton19.Location = new System.Drawing.Point(15, 81);
             radioButton19.Name = "radioButton19";
             radioButton19.TabIndex = 2;
@@ -381,6 +384,7 @@ namespace DotMatrixTool
             radioButton19.UseVisualStyleBackColor = true;
             radioButton19.CheckedChanged += new System.EventHandler(radioButton19_CheckedChanged);
             radioButton20.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton20.AutoSize = true;
             radioButton20.Location = new System.Drawing.Point(15, 110);
             radioButton20.Name = "radioButton20";
             radioButton20.TabIndex = 3;
@@ -389,6 +393,7 @@ namespace DotMatrixTool
             radioButton20.UseVisualStyleBackColor = true;
             radioButton20.CheckedChanged += new System.EventHandler(radioButton20_CheckedChanged);
             radioButton21.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton21.AutoSize = true;
             radioButton21.Location = new System.Drawing.Point(15, 139);
             radioButton21.Name = "radioButton21";
             radioButton21.TabIndex = 4;
@@ -397,6 +402,7 @@ namespace DotMatrixTool
             radioButton21.UseVisualStyleBackColor = true;
             radioButton21.CheckedChanged += new System.EventHandler(radioButton21_CheckedChanged);
             radioButton22.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton22.AutoSize = true;
             radioButton22.Location = new System.Drawing.Point(15, 168);
             radioButton22.Name = "radioButton22";
             radioButton22.TabIndex = 5;
@@ -405,6 +411,7 @@ namespace DotMatrixTool
             radioButton22.UseVisualStyleBackColor = true;
             radioButton22.CheckedChanged += new System.EventHandler(radioButton22_CheckedChanged);
             radioButton23.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton23.AutoSize = true;
             radioButton23.Location = new System.Drawing.Point(15, 197);
             radioButton23.Name = "radioButton23";
             radioButton23.TabIndex = 6;
@@ -413,6 +420,7 @@ namespace DotMatrixTool
             radioButton23.UseVisualStyleBackColor = true;
             radioButton23.CheckedChanged += new System.EventHandler(radioButton23_CheckedChanged);
             radioButton24.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton24.AutoSize = true;
             radioButton24.Location = new System.Drawing.Point(15, 226);
             radioButton24.Name = "radioButton24";
             radioButton24.TabIndex = 7;
@@ -421,6 +429,7 @@ namespace DotMatrixTool
             radioButton24.UseVisualStyleBackColor = true;
             radioButton24.CheckedChanged += new System.EventHandler(radioButton24_CheckedChanged);
             radioButton25.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton25.AutoSize = true;
             radioButton25.Location = new System.Drawing.Point(15, 255);
             radioButton25.Name = "radioButton25";
             radioButton25.TabIndex = 8;
@@ -429,6 +438,7 @@ namespace DotMatrixTool
             radioButton25.UseVisualStyleBackColor = true;
             radioButton25.CheckedChanged += new System.EventHandler(radioButton25_CheckedChanged);
             radioButton26.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton26.AutoSize = true;
             radioButton26.Location = new System.Drawing.Point(179, 23);
             radioButton26.Name = "radioButton26";
             radioButton26.TabIndex = 9;
@@ -437,6 +447,7 @@ namespace DotMatrixTool
             radioButton26.UseVisualStyleBackColor = true;
             radioButton26.CheckedChanged += new System.EventHandler(radioButton26_CheckedChanged);
             radioButton27.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton27.AutoSize = true;
             radioButton27.Location = new System.Drawing.Point(179, 52);
             radioButton27.Name = "radioButton27";
             radioButton27.TabIndex = 10;
@@ -445,6 +456,7 @@ namespace DotMatrixTool
             radioButton27.UseVisualStyleBackColor = true;
             radioButton27.CheckedChanged += new System.EventHandler(radioButton27_CheckedChanged);
             radioButton28.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton28.AutoSize = true;
             radioButton28.Location = new System.Drawing.Point(179, 81);
             radioButton28.Name = "radioButton28";
             radioButton28.TabIndex = 11;
@@ -453,6 +465,7 @@ namespace DotMatrixTool
             radioButton28.UseVisualStyleBackColor = true;
             radioButton28.CheckedChanged += new System.EventHandler(radioButton28_CheckedChanged);
             radioButton29.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton29.AutoSize = true;
             radioButton29.Location = new System.Drawing.Point(179, 110);
             radioButton29.Name = "radioButton29";
             radioButton29.TabIndex = 12;
@@ -461,6 +474,7 @@ namespace DotMatrixTool
             radioButton29.UseVisualStyleBackColor = true;
             radioButton29.CheckedChanged += new System.EventHandler(radioButton29_CheckedChanged);
             radioButton30.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton30.AutoSize = true;
             radioButton30.Location = new System.Drawing.Point(179, 139);
             radioButton30.Name = "radioButton30";
             radioButton30.TabIndex = 13;
@@ -469,6 +483,7 @@ namespace DotMatrixTool
             radioButton30.UseVisualStyleBackColor = true;
             radioButton30.CheckedChanged += new System.EventHandler(radioButton30_CheckedChanged);
             radioButton31.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton31.AutoSize = true;
             radioButton31.Location = new System.Drawing.Point(179, 168);
             radioButton31.Name = "radioButton31";
             radioButton31.TabIndex = 14;
@@ -477,6 +492,7 @@ namespace DotMatrixTool
             radioButton31.UseVisualStyleBackColor = true;
             radioButton31.CheckedChanged += new System.EventHandler(radioButton31_CheckedChanged);
             radioButton32.Anchor = System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+            radioButton32.AutoSize = true;
             radioButton32.Location = new System.Drawing.Point(179, 197);
             radioButton32.Name = "radioButton32";
             radioButton32.TabIndex = 15;
@@ -519,12 +535,12 @@ namespace DotMatrixTool
             groupBox2.Controls.Add(radioButton23);
             groupBox2.Location = new System.Drawing.Point(0, 10);
             groupBox2.Name = "groupBox2";
-            groupBox2.Size = new System.Drawing.Size(363, 227);
+            groupBox2.Size = new System.Drawing.Size(383, 287);
             groupBox2.TabIndex = 8;
             groupBox2.TabStop = false;
             AutoScaleDimensions = new System.Drawing.SizeF(7f, 17f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(362, 303);
+            ClientSize = new System.Drawing.Size(382, 303);
             Controls.Add(label1);
             Controls.Add(button2);
             Controls.Add(button1);

@@ -65,6 +65,7 @@ namespace DotMatrixTool.Tests
             Assert.Equal(33, ChosenCode(dialog));
             Check(dialog, "radioButton20");
             Assert.Equal(21, ChosenCode(dialog));
+            Assert.True(dialog.Controls.Find("groupBox2", false)[0].ClientRectangle.Contains(dialog.Controls.Find("radioButton25", true)[0].Bounds));
         }
 
         [Fact]
