@@ -2,8 +2,8 @@
  * Lets the user pick one of sixteen image orientation codes, 18 through 33, and passes the choice
  * back to the owning MainForm. A caller sets mainForm and seeds the current code through
  * getFatherMakeModeWay. Each radio button's CheckedChanged handler then overwrites that code. The
- * OK handler shows the old and new values, may restart the application, and then hands the code to
- * MainForm.ReSetMakeModeWay before closing. The code is held in a single field shared by every
+ * OK handler shows the old and new values, hands the code to MainForm.ReSetMakeModeWay, before
+ * restarting the application if the user accepts, and closes. The code is held in a single field shared by every
  * handler.
  */
 using System;
@@ -99,10 +99,12 @@ namespace DotMatrixTool
             if (DialogResult.OK == MessageBox.Show(string.Concat(Settings.Default.MakeModeWay.ToString(), "\n&&\n", ((ConfigMakeWay)makeModeWay).ToString()), "图片取模方式前后值")
                 && true == MessageBox.Show("本次修改了软件设置值，需要重新启动才能生效。\n是否立刻重新启动标准取模工具？", "重启提醒 ", MessageBoxButtons.OKCancel).Equals(DialogResult.OK))
             {
+                // Saved before Application.Restart starts the new instance, so it loads the new code.
+                mainForm.ReSetMakeModeWay(makeModeWay);
                 Application.Restart();
             }
-            // Runs on every path, including after Application.Restart returns, so MainForm
-            // receives the chosen code whether or not a restart was accepted.
+            // Runs on every path, so MainForm receives the chosen code whether or not a restart
+            // was accepted.
             mainForm.ReSetMakeModeWay(makeModeWay);
             Close();
         }
