@@ -3,8 +3,8 @@
  * back to the owning MainForm. A caller sets mainForm and seeds the current code through
  * getFatherMakeModeWay. Each radio button's CheckedChanged handler then overwrites that code. The
  * OK handler shows the old and new values, hands the code to MainForm.ReSetMakeModeWay, before
- * restarting the application if the user accepts, and closes. The code is held in a single field shared by every
- * handler.
+ * restarting the application if the user accepts, and closes. The code is held in a single field
+ * shared by every handler.
  */
 using System;
 using System.Windows.Forms;
