@@ -96,8 +96,8 @@ namespace DotMatrixTool
             // The first box shows the stored setting as a plain number and the new code cast to
             // ConfigMakeWay. Only the second box, which has OK and Cancel, decides whether the
             // application restarts.
-            if (DialogResult.OK == MessageBox.Show(string.Concat(Settings.Default.MakeModeWay.ToString(), "\n&&\n", ((ConfigMakeWay)makeModeWay).ToString()), "图片取模方式前后值")
-                && true == MessageBox.Show("本次修改了软件设置值，需要重新启动才能生效。\n是否立刻重新启动标准取模工具？", "重启提醒 ", MessageBoxButtons.OKCancel).Equals(DialogResult.OK))
+            if (DialogResult.OK == MessageBox.Show(Settings.Default.MakeModeWay + "\n&&\n" + (ConfigMakeWay)makeModeWay, "图片取模方式前后值")
+                && DialogResult.OK == MessageBox.Show("本次修改了软件设置值，需要重新启动才能生效。\n是否立刻重新启动标准取模工具？", "重启提醒 ", MessageBoxButtons.OKCancel))
             {
                 // Saved before Application.Restart starts the new instance, so it loads the new code.
                 mainForm.ReSetMakeModeWay(makeModeWay);

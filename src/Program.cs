@@ -12,7 +12,7 @@ namespace DotMatrixTool
         [STAThread]
         private static void Main()
         {
-            Application.SetCompatibleTextRenderingDefault(defaultValue: false);
+            Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());
         }
     }
