@@ -110,15 +110,16 @@ namespace DotMatrixTool
         }
 
         /// <summary>
-        /// Each handler maps its button to its number plus one; for example, radioButton32 gives 33
-        /// and radioButton25 gives 26. Because clearing a button writes 0, the stored code keeps
-        /// the new button's value only if the new button's event is raised after the cleared one's.
+        /// Each handler stores the ConfigMakeWay code named after its button's text, which is the
+        /// button's number plus one; for example, radioButton32 gives 33 and radioButton25 gives
+        /// 26. Because clearing a button writes 0, the stored code keeps the new button's value
+        /// only if the new button's event is raised after the cleared one's.
         /// </summary>
         private void radioButton32_CheckedChanged(object A_0, EventArgs A_1)
         {
             if (radioButton32.Checked)
             {
-                makeModeWay = 33;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转270_水平_垂直镜像;
             }
             else
             {
@@ -130,7 +131,7 @@ namespace DotMatrixTool
         {
             if (radioButton31.Checked)
             {
-                makeModeWay = 32;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转180_垂直镜像;
             }
             else
             {
@@ -142,7 +143,7 @@ namespace DotMatrixTool
         {
             if (radioButton30.Checked)
             {
-                makeModeWay = 31;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转180_水平镜像;
             }
             else
             {
@@ -154,7 +155,7 @@ namespace DotMatrixTool
         {
             if (radioButton29.Checked)
             {
-                makeModeWay = 30;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转90_垂直镜像;
             }
             else
             {
@@ -166,7 +167,7 @@ namespace DotMatrixTool
         {
             if (radioButton28.Checked)
             {
-                makeModeWay = 29;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转90_水平镜像;
             }
             else
             {
@@ -178,7 +179,7 @@ namespace DotMatrixTool
         {
             if (radioButton27.Checked)
             {
-                makeModeWay = 28;
+                makeModeWay = (int)ConfigMakeWay.上下倒置_垂直镜像;
             }
             else
             {
@@ -190,7 +191,7 @@ namespace DotMatrixTool
         {
             if (radioButton26.Checked)
             {
-                makeModeWay = 27;
+                makeModeWay = (int)ConfigMakeWay.上下倒置_水平镜像;
             }
             else
             {
@@ -202,7 +203,7 @@ namespace DotMatrixTool
         {
             if (radioButton25.Checked)
             {
-                makeModeWay = 26;
+                makeModeWay = (int)ConfigMakeWay.逆时针旋转270;
             }
             else
             {
@@ -214,7 +215,7 @@ namespace DotMatrixTool
         {
             if (radioButton24.Checked)
             {
-                makeModeWay = 25;
+                makeModeWay = (int)ConfigMakeWay.逆时针旋转180;
             }
             else
             {
@@ -226,7 +227,7 @@ namespace DotMatrixTool
         {
             if (radioButton23.Checked)
             {
-                makeModeWay = 24;
+                makeModeWay = (int)ConfigMakeWay.逆时针旋转90;
             }
             else
             {
@@ -238,7 +239,7 @@ namespace DotMatrixTool
         {
             if (radioButton22.Checked)
             {
-                makeModeWay = 23;
+                makeModeWay = (int)ConfigMakeWay.垂直镜像;
             }
             else
             {
@@ -250,7 +251,7 @@ namespace DotMatrixTool
         {
             if (radioButton21.Checked)
             {
-                makeModeWay = 22;
+                makeModeWay = (int)ConfigMakeWay.水平镜像;
             }
             else
             {
@@ -262,7 +263,7 @@ namespace DotMatrixTool
         {
             if (radioButton20.Checked)
             {
-                makeModeWay = 21;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转270;
             }
             else
             {
@@ -274,7 +275,7 @@ namespace DotMatrixTool
         {
             if (radioButton19.Checked)
             {
-                makeModeWay = 20;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转180;
             }
             else
             {
@@ -286,7 +287,7 @@ namespace DotMatrixTool
         {
             if (radioButton18.Checked)
             {
-                makeModeWay = 19;
+                makeModeWay = (int)ConfigMakeWay.顺时针旋转90;
             }
             else
             {
@@ -302,7 +303,7 @@ namespace DotMatrixTool
         {
             if (radioButton17.Checked)
             {
-                makeModeWay = 18;
+                makeModeWay = (int)ConfigMakeWay.上下倒置;
             }
             else
             {
